@@ -1,5 +1,4 @@
 using System;
-using RalleTro.TTC.CRM.BE.DocflowAgreements;
 using RalleTro.TTC.Common.BE;
 
 namespace RalleTro.TTC.CRM.BE

@@ -5,6 +5,16 @@ using System.Linq;
 namespace RalleTro.TTC.CRM.BE
 {
     /// <summary>
+    /// Ограничения доступа к криптографическим операциям по подразделениям.
+    /// </summary>
+    public interface ICryptoAccessRestrictions
+    {
+        Guid?[] AccessGranted { get; }
+
+        bool HasAnyAccess { get; }
+    }
+
+    /// <summary>
     /// Access with no restriction: HasAnyAccess is always true, even when AccessGranted is empty.
     /// </summary>
     public sealed class UnrestrictedCryptoAccess : ICryptoAccessRestrictions

@@ -1,7 +1,6 @@
 using System;
 using RalleTro.TTC.Common;
 using RalleTro.TTC.Common.Attributes;
-using RalleTro.TTC.Common.Extensions;
 using RalleTro.TTC.TrackingChanges.BE;
 
 namespace RalleTro.TTC.CRM.BE

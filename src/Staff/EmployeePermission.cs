@@ -6,6 +6,55 @@ using System.Reflection;
 namespace RalleTro.TTC.CRM.BE.Staff
 {
     /// <summary>
+    /// Полномочия сотрудника.
+    /// </summary>
+    [Flags]
+    public enum EmployeePermission
+    {
+        /// <summary>
+        /// Нет полномочий
+        /// </summary>
+        [PermissionDescription(PermissionType.Common, ProductType.Common)]
+        None = 0,
+
+        /// <summary>
+        /// Управление сотрудниками
+        /// </summary>
+        [PermissionDescription(PermissionType.Private, ProductType.Common)]
+        ManageEmployees = 1,
+
+        /// <summary>
+        /// Отправка отчётности
+        /// </summary>
+        [PermissionDescription(PermissionType.Private, ProductType.Filer)]
+        SendReports = 2,
+
+        /// <summary>
+        /// Подписание документов B2B
+        /// </summary>
+        [PermissionDescription(PermissionType.Private, ProductType.B2B, false)]
+        SignB2BDocuments = 4,
+
+        /// <summary>
+        /// Просмотр документов
+        /// </summary>
+        [PermissionDescription(PermissionType.Common, ProductType.Common)]
+        ViewDocuments = 8,
+
+        /// <summary>
+        /// Перемещение документов
+        /// </summary>
+        [PermissionDescription(PermissionType.Common, ProductType.Common, false)]
+        MoveDocuments = 16,
+
+        /// <summary>
+        /// Просмотр и перемещение документов
+        /// </summary>
+        [PermissionDescription(PermissionType.Common, ProductType.Common, false)]
+        ViewAndMoveDocuments = ViewDocuments | MoveDocuments
+    }
+
+    /// <summary>
     /// Must be placed on every member of EmployeePermission, or the EmployeePermissions static
     /// constructor fails.
     /// </summary>

@@ -1,0 +1,9 @@
+namespace RalleTro.TTC.CRM.BE.Documents
+{
+    /// <summary>
+    /// Запись контактного листа.
+    /// </summary>
+    public class ContactListItem
+    {
+    }
+}

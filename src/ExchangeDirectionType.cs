@@ -1,0 +1,11 @@
+namespace RalleTro.TTC.CRM.BE
+{
+    /// <summary>
+    /// Тип направления обмена.
+    /// </summary>
+    public enum ExchangeDirectionType
+    {
+        Outgoing,
+        Incoming
+    }
+}

@@ -1,0 +1,9 @@
+namespace RalleTro.TTC.CRM.BE
+{
+    /// <summary>
+    /// Абонент.
+    /// </summary>
+    public interface IAbonent : ILightAbonent
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace RalleTro.TTC.CRM.BE.Negotiation
+{
+    /// <summary>
+    /// Тип запроса на переговоры.
+    /// </summary>
+    public enum NegotiationRequestType
+    {
+        Approval,
+        Signing
+    }
+}

@@ -1,0 +1,11 @@
+namespace RalleTro.TTC.CRM.BE
+{
+    /// <summary>
+    /// Способ объединения условий фильтра кабинетов партнёра.
+    /// </summary>
+    public enum PartnerCabinetListFilterPresetOperand
+    {
+        And,
+        Or
+    }
+}

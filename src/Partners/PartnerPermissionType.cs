@@ -1,0 +1,11 @@
+namespace RalleTro.TTC.CRM.BE.Partners
+{
+    /// <summary>
+    /// Право партнёра.
+    /// </summary>
+    public enum PartnerPermissionType
+    {
+        ManageCabinets,
+        ManageTariffs
+    }
+}

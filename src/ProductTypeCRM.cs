@@ -1,0 +1,11 @@
+namespace RalleTro.TTC.CRM.BE
+{
+    /// <summary>
+    /// Тип продукта лицензии.
+    /// </summary>
+    public enum ProductTypeCRM
+    {
+        Filer,
+        B2B
+    }
+}

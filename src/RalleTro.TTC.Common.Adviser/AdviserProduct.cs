@@ -1,0 +1,11 @@
+namespace RalleTro.TTC.Common.Adviser
+{
+    /// <summary>
+    /// Продукт, к которому относится адвайзер.
+    /// </summary>
+    public enum AdviserProduct
+    {
+        Filer,
+        B2B
+    }
+}

@@ -1,0 +1,9 @@
+namespace RalleTro.TTC.Common
+{
+    /// <summary>
+    /// Сертификат.
+    /// </summary>
+    public class Certificate
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RalleTro.TTC.CRM.BE.Staff
+{
+    /// <summary>
+    /// Сотрудник.
+    /// </summary>
+    public interface IEmployee
+    {
+    }
+}

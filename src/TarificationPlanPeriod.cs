@@ -1,0 +1,12 @@
+namespace RalleTro.TTC.CRM.BE
+{
+    /// <summary>
+    /// Период тарифного плана.
+    /// </summary>
+    public enum TarificationPlanPeriod
+    {
+        Month,
+        Quarter,
+        Year
+    }
+}

@@ -14,8 +14,7 @@ namespace RalleTro.TTC.CRM.BE
         /// <param name="cabinet">The account.</param>
         public Cabinet(Cabinet cabinet)
         {
-            // Copies every property except CabinetCertificateStatus, which keeps its default in
-            // the copy; add new properties here so copies stay complete.
+            // Copies every property; add new properties here so copies stay complete.
             Blocked = cabinet.Blocked;
             CreationDateTime = cabinet.CreationDateTime;
             EdxClientId = cabinet.EdxClientId;
@@ -24,6 +23,7 @@ namespace RalleTro.TTC.CRM.BE
             Kpp = cabinet.Kpp;
             Name = cabinet.Name;
             PartnerExternalId = cabinet.PartnerExternalId;
+            CabinetCertificateStatus = cabinet.CabinetCertificateStatus;
         }
 
         /// <summary>
@@ -65,8 +65,7 @@ namespace RalleTro.TTC.CRM.BE
         public string PartnerExternalId { get; set; }
 
         /// <summary>
-        /// Certificate state of the cabinet as filter flags; the copy constructor does not carry it
-        /// over.
+        /// Certificate state of the cabinet as filter flags.
         /// </summary>
         public CertificateFilterFlag CabinetCertificateStatus { get; set; }
     }

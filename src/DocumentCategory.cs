@@ -157,7 +157,7 @@ namespace RalleTro.TTC.CRM.BE
 
         #region GetHashCode override
 
-        public int GetHashcode()
+        public override int GetHashCode()
         {
             return ID.GetHashCode();
         }

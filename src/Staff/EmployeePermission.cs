@@ -204,8 +204,7 @@ namespace RalleTro.TTC.CRM.BE.Staff
         {
             // Always tests against the Filer private set. Private permissions of other products
             // are never returned here.
-            var privilegedpermissions = GetPrivateValues();
-            return privilegedpermissions.Where(d => value.HasPermission(d)).ToArray();
+            return GetPrivateValues().Where(d => value.HasPermission(d)).ToArray();
         }
 
         /// <summary>
@@ -214,10 +213,9 @@ namespace RalleTro.TTC.CRM.BE.Staff
         /// <returns>Массив значений</returns>
         public static EmployeePermission[] GetCommonValues(EmployeePermission value)
         {
-            var permssions = GetCommonValues();
             // Returns each common permission whose bits are all in value. A composite member is
             // listed only when all of its bits are present.
-            return permssions.Where(d => value.HasPermission(d)).ToArray();
+            return GetCommonValues().Where(d => value.HasPermission(d)).ToArray();
         }
     }
 }
